@@ -1,0 +1,6 @@
+namespace Domain.PlanejamentoAgricola
+{
+    public class VariedadeBO : BasicBO
+    {
+    }
+}
